@@ -143,9 +143,6 @@ namespace BraneTia.DIS.XMLCreator
             // box and turned into false.
             try
             {
-                // All checks below use these texts as typed. The "Processed" and "CreatedXML"
-                // defaults are combined with the source text, not with the Personal folder that is
-                // stored when that text is blank or relative.
                 String sourceFolder = this.tbSource.Text;
                 String processedFolder = this.tbProcessed.Text;
                 String destinationFolder = this.tbDestination.Text;
@@ -188,6 +185,10 @@ namespace BraneTia.DIS.XMLCreator
                 else
                     Settings.Default["SourcePath"] = (Object)Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
+                // The check and the defaults below use the source folder as stored above: the
+                // Personal folder when the text is blank or relative.
+                sourceFolder = Settings.Default.SourcePath;
+
 
                 //-------------------------------------------------------------------------------
                 // Provera i čuvanja validnog direktorijua za premeštanje obrađenih izvornih datoteka.
@@ -211,7 +212,7 @@ namespace BraneTia.DIS.XMLCreator
                 {
                     // The comparison is on the raw text and ignores only case. "C:\Data" and
                     // "c:\data" are rejected as equal, while "C:\Data" and "C:\Data\" pass as
-                    // different. It uses the source text as typed, not the value stored above.
+                    // different. It uses the source folder stored above.
                     if (String.Compare(sourceFolder, processedFolder, true) == 0)
                     {
                         MessageBox.Show(this, "Putanje moraju biti različite!", "Greška!", MessageBoxButtons.OK, MessageBoxIcon.Error);

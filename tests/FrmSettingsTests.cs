@@ -116,7 +116,7 @@ public class FrmSettingsTests
     }
 
     [Fact]
-    public void SavingCreatesTheFoldersStoresTheValuesAndCloses()
+    public void SavingCreatesTheTypedFoldersOrStoresTheDefaultsAndCloses()
     {
         frmSettings form = Open();
         form.tbSource.Text = Path.Combine(Work, "in");
@@ -134,6 +134,15 @@ public class FrmSettingsTests
         Assert.Equal(Path.Combine(Work, "done"), Settings.Default.ProcessedPath);
         Assert.Equal(Path.Combine(Work, "xml"), Settings.Default.DestinationPath);
         Assert.Equal("csv", Settings.Default.FileFilter);
+
+        form = Open();
+        form.tbSource.Text = form.tbProcessed.Text = form.tbDestination.Text = "";
+        Click(form, "buttonSave");
+
+        Settings.Default.Reload();
+        Assert.Equal(Personal, Settings.Default.SourcePath);
+        Assert.Equal(Path.Combine(Personal, "Processed"), Settings.Default.ProcessedPath);
+        Assert.Equal(Path.Combine(Personal, "CreatedXML"), Settings.Default.DestinationPath);
     }
 
     [Fact]
