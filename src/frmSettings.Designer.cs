@@ -33,7 +33,7 @@ namespace BraneTia.DIS.XMLCreator
             this.buttonSource = new System.Windows.Forms.Button();
             this.tbSource = new System.Windows.Forms.TextBox();
             this.tbProcessed = new System.Windows.Forms.TextBox();
-            this.buttonDestination = new System.Windows.Forms.Button();
+            this.buttonProcessed = new System.Windows.Forms.Button();
             this.labelProcessed = new System.Windows.Forms.Label();
             this.tbExtension = new System.Windows.Forms.TextBox();
             this.buttonSave = new System.Windows.Forms.Button();
@@ -41,7 +41,7 @@ namespace BraneTia.DIS.XMLCreator
             this.fbd = new System.Windows.Forms.FolderBrowserDialog();
             this.lbVersion = new System.Windows.Forms.Label();
             this.tbDestination = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonDestination = new System.Windows.Forms.Button();
             this.labelDestination = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -67,13 +67,13 @@ namespace BraneTia.DIS.XMLCreator
             this.tbProcessed.Name = "tbProcessed";
             this.tbProcessed.Size = new System.Drawing.Size(394, 20);
             this.tbProcessed.TabIndex = 5;
-            this.buttonDestination.Location = new System.Drawing.Point(416, 88);
-            this.buttonDestination.Name = "buttonDestination";
-            this.buttonDestination.Size = new System.Drawing.Size(75, 30);
-            this.buttonDestination.TabIndex = 4;
-            this.buttonDestination.Text = "Izbor";
-            this.buttonDestination.UseVisualStyleBackColor = true;
-            this.buttonDestination.Click += new System.EventHandler(this.buttonDestination_Click);
+            this.buttonProcessed.Location = new System.Drawing.Point(416, 88);
+            this.buttonProcessed.Name = "buttonProcessed";
+            this.buttonProcessed.Size = new System.Drawing.Size(75, 30);
+            this.buttonProcessed.TabIndex = 4;
+            this.buttonProcessed.Text = "Izbor";
+            this.buttonProcessed.UseVisualStyleBackColor = true;
+            this.buttonProcessed.Click += new System.EventHandler(this.buttonProcessed_Click);
             this.labelProcessed.AutoSize = true;
             this.labelProcessed.Location = new System.Drawing.Point(13, 78);
             this.labelProcessed.Name = "labelProcessed";
@@ -107,13 +107,13 @@ namespace BraneTia.DIS.XMLCreator
             this.tbDestination.Name = "tbDestination";
             this.tbDestination.Size = new System.Drawing.Size(394, 20);
             this.tbDestination.TabIndex = 12;
-            this.button1.Location = new System.Drawing.Point(416, 142);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 30);
-            this.button1.TabIndex = 11;
-            this.button1.Text = "Izbor";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonDestination.Location = new System.Drawing.Point(416, 142);
+            this.buttonDestination.Name = "buttonDestination";
+            this.buttonDestination.Size = new System.Drawing.Size(75, 30);
+            this.buttonDestination.TabIndex = 11;
+            this.buttonDestination.Text = "Izbor";
+            this.buttonDestination.UseVisualStyleBackColor = true;
+            this.buttonDestination.Click += new System.EventHandler(this.buttonDestination_Click);
             this.labelDestination.AutoSize = true;
             this.labelDestination.Location = new System.Drawing.Point(13, 132);
             this.labelDestination.Name = "labelDestination";
@@ -132,14 +132,14 @@ namespace BraneTia.DIS.XMLCreator
             this.ClientSize = new System.Drawing.Size(504, 312);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.tbDestination);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonDestination);
             this.Controls.Add(this.labelDestination);
             this.Controls.Add(this.lbVersion);
             this.Controls.Add(this.tbExtension);
             this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.labelExtension);
             this.Controls.Add(this.tbProcessed);
-            this.Controls.Add(this.buttonDestination);
+            this.Controls.Add(this.buttonProcessed);
             this.Controls.Add(this.labelProcessed);
             this.Controls.Add(this.tbSource);
             this.Controls.Add(this.buttonSource);
@@ -164,7 +164,7 @@ namespace BraneTia.DIS.XMLCreator
 
         private System.Windows.Forms.Label labelSource;
         private System.Windows.Forms.Button buttonSource;
-        private System.Windows.Forms.Button buttonDestination;
+        private System.Windows.Forms.Button buttonProcessed;
         private System.Windows.Forms.Label labelProcessed;
         private System.Windows.Forms.Button buttonSave;
         private System.Windows.Forms.Label labelExtension;
@@ -174,7 +174,7 @@ namespace BraneTia.DIS.XMLCreator
         private System.Windows.Forms.FolderBrowserDialog fbd;
         private System.Windows.Forms.Label lbVersion;
         internal System.Windows.Forms.TextBox tbDestination;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonDestination;
         private System.Windows.Forms.Label labelDestination;
         private System.Windows.Forms.PictureBox pictureBox1;
     }

@@ -312,17 +312,13 @@ namespace BraneTia.DIS.XMLCreator
                 this.tbSource.Text = this.fbd.SelectedPath;
         }
 
-        /// <summary>
-        /// Despite its name, this button fills the processed folder, while button1 fills the output
-        /// folder.
-        /// </summary>
-        private void buttonDestination_Click(object sender, EventArgs e)
+        private void buttonProcessed_Click(object sender, EventArgs e)
         {
             if (this.fbd.ShowDialog(this) == DialogResult.OK)
                 this.tbProcessed.Text = this.fbd.SelectedPath;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonDestination_Click(object sender, EventArgs e)
         {
             if (this.fbd.ShowDialog(this) == DialogResult.OK)
                 this.tbDestination.Text = this.fbd.SelectedPath;

@@ -104,8 +104,8 @@ public class FrmSettingsTests
                 .GetField("fbd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             foreach (Tuple<String, TextBox> choice in new[] {
                 Tuple.Create("buttonSource", form.tbSource),
-                Tuple.Create("buttonDestination", form.tbProcessed),
-                Tuple.Create("button1", form.tbDestination) })
+                Tuple.Create("buttonProcessed", form.tbProcessed),
+                Tuple.Create("buttonDestination", form.tbDestination) })
             {
                 String chosen = Directory.CreateDirectory(Path.Combine(Work, choice.Item1)).FullName;
                 fbd.SelectedPath = chosen;
