@@ -167,7 +167,7 @@ namespace BraneTia.DIS.XMLCreator
                 {
                     try
                     {
-                        if ((!Directory.Exists(sourceFolder)))
+                        if (!Directory.Exists(sourceFolder))
                         {
                             Directory.CreateDirectory(sourceFolder);
                         }
@@ -175,7 +175,7 @@ namespace BraneTia.DIS.XMLCreator
                         // The path is assigned only after the directory exists or has been
                         // created. If creation fails, the catch keeps the previously stored value
                         // and the remaining settings are still processed.
-                        Settings.Default["SourcePath"] = (Object)sourceFolder;
+                        Settings.Default["SourcePath"] = sourceFolder;
                     }
                     catch (System.Exception)
                     {
@@ -183,7 +183,7 @@ namespace BraneTia.DIS.XMLCreator
                     }
                 }
                 else
-                    Settings.Default["SourcePath"] = (Object)Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                    Settings.Default["SourcePath"] = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
                 // The check and the defaults below use the source folder as stored above: the
                 // Personal folder when the text is blank or relative.
@@ -226,14 +226,14 @@ namespace BraneTia.DIS.XMLCreator
                     {
                         try
                         {
-                            if ((!Directory.Exists(processedFolder)))
+                            if (!Directory.Exists(processedFolder))
                             {
                                 Directory.CreateDirectory(processedFolder);
                             }
 
                             // As with the source folder, a failed creation keeps the previous
                             // stored value without stopping the save.
-                            Settings.Default["ProcessedPath"] = (Object)processedFolder;
+                            Settings.Default["ProcessedPath"] = processedFolder;
                         }
                         catch (System.Exception)
                         {
@@ -242,7 +242,7 @@ namespace BraneTia.DIS.XMLCreator
                     }
                 }
                 else
-                    Settings.Default["ProcessedPath"] = (Object)Path.Combine(sourceFolder, "Processed");
+                    Settings.Default["ProcessedPath"] = Path.Combine(sourceFolder, "Processed");
 
                 //-------------------------------------------------------------------------------
                 // Provera i čuvanja validnog direktorijua za ispis izvornih datoteka.
@@ -261,12 +261,12 @@ namespace BraneTia.DIS.XMLCreator
                 {
                     try
                     {
-                        if ((!Directory.Exists(destinationFolder)))
+                        if (!Directory.Exists(destinationFolder))
                         {
                             Directory.CreateDirectory(destinationFolder);
                         }
 
-                        Settings.Default["DestinationPath"] = (Object)destinationFolder;
+                        Settings.Default["DestinationPath"] = destinationFolder;
                     }
                     catch (System.Exception)
                     {
@@ -274,13 +274,13 @@ namespace BraneTia.DIS.XMLCreator
                     }
                 }
                 else
-                    Settings.Default["DestinationPath"] = (Object)Path.Combine(sourceFolder, "CreatedXML");
+                    Settings.Default["DestinationPath"] = Path.Combine(sourceFolder, "CreatedXML");
 
                 //---------------------------------------------------------------------
                 // Provera i čuvanje validnu ekstenziju datoteka za obradu. 
                 //---------------------------------------------------------------------
                 if (!String.IsNullOrWhiteSpace(fileFilter))
-                    Settings.Default["FileFilter"] = (Object)fileFilter;
+                    Settings.Default["FileFilter"] = fileFilter;
 
                 //---------------------------------------------------------------------
                 // Čuvanje podešavanja u fajlu "user.config" operativnog sistema.
